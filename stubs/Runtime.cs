@@ -1,7 +1,6 @@
 // Stand-in for the Ramco VirtualWorks web runtime's types, written for this project from
 // how src/ uses them; not the runtime's code. The runtime is the host that loads the
 // ILBO classes and is not to be had here.
-using System;
 using System.Xml;
 using Ramco.VW.RT.Web.Controls;
 

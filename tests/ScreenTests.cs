@@ -8,11 +8,7 @@ using Xunit;
 
 namespace tests
 {
-    // The runtime's HttpContext.Current is shared, so these run one after another.
-    [CollectionDefinition("session", DisableParallelization = true)]
-    public class SessionCollection { }
-
-    [Collection("session")]
+    // One class, so its cases, which share HttpContext.Current, run one after another.
     public class ScreenTests
     {
         public static IEnumerable<object[]> Classes = new[]
