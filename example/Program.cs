@@ -56,8 +56,11 @@ namespace example
             Console.WriteLine("PerformTask_End: " + oCallOut.PerformTask_End(sControlID, sEventName, "", out sTargetURL, ref htContextItems, ref oContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult) + ", url \"" + sTargetURL + "\"");
 
             XmlDocument oDocument = new XmlDocument();
-            oDocument.LoadXml("<screen><dataitem name=\"" + sDataItemName + "\" instance=\"1\">" + sValue + "</dataitem></screen>");
-            XmlNode nodeScreenInfo = oDocument.DocumentElement;
+            XmlElement nodeScreenInfo = oDocument.CreateElement("screen"), nodeDataItem = oDocument.CreateElement("dataitem");
+            nodeDataItem.SetAttribute("name", sDataItemName);
+            nodeDataItem.SetAttribute("instance", "1");
+            nodeDataItem.InnerText = sValue;
+            oDocument.AppendChild(nodeScreenInfo).AppendChild(nodeDataItem);
             oILBO.GetScreenData("main", nodeScreenInfo);
             Console.WriteLine("GetScreenData: " + nodeScreenInfo.OuterXml);
             oILBO.UpdateScreenData("main", nodeScreenInfo);
