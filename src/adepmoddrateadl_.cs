@@ -1584,7 +1584,7 @@ namespace adepmoddset_
             }
             catch (Exception exx)
             {
-                FillMessageObject("adepmoddrateadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("adepmoddrateadl : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
 
             }
@@ -1602,7 +1602,7 @@ namespace adepmoddset_
             }
             catch (Exception exx)
             {
-                FillMessageObject("adepmoddrateadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("adepmoddrateadl : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
 
             }
@@ -1721,7 +1721,7 @@ namespace adepmoddset_
             }
             catch (Exception exx)
             {
-                FillMessageObject("adepmoddrateadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("adepmoddrateadl : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
 
             }
@@ -1739,7 +1739,7 @@ namespace adepmoddset_
             }
             catch (Exception exx)
             {
-                FillMessageObject("adepmoddrateadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("adepmoddrateadl : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
 
             }

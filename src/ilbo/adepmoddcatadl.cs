@@ -1510,7 +1510,7 @@ namespace adepmoddset_
             }
             catch (Exception exError)
             {
-                FillMessageObject("adepmoddcatadl : PreProcess1()", "ILBO0011", exError.Message);
+                FillMessageObject("adepmoddcatadl : PreProcess2()", "ILBO0012", exError.Message);
                 throw new Exception(exError.Message, exError);
             }
         }
@@ -1524,7 +1524,7 @@ namespace adepmoddset_
             }
             catch (Exception exError)
             {
-                FillMessageObject("adepmoddcatadl : PreProcess1()", "ILBO0011", exError.Message);
+                FillMessageObject("adepmoddcatadl : PreProcess2()", "ILBO0012", exError.Message);
                 throw new Exception(exError.Message, exError);
             }
         }
@@ -1621,7 +1621,7 @@ namespace adepmoddset_
             }
             catch (Exception exError)
             {
-                FillMessageObject("adepmoddcatadl : PreProcess1()", "ILBO0011", exError.Message);
+                FillMessageObject("adepmoddcatadl : PreProcess3()", "ILBO0013", exError.Message);
                 throw new Exception(exError.Message, exError);
             }
         }
@@ -1636,7 +1636,7 @@ namespace adepmoddset_
             }
             catch (Exception exError)
             {
-                FillMessageObject("adepmoddcatadl : PreProcess1()", "ILBO0011", exError.Message);
+                FillMessageObject("adepmoddcatadl : PreProcess3()", "ILBO0013", exError.Message);
                 throw new Exception(exError.Message, exError);
             }
         }

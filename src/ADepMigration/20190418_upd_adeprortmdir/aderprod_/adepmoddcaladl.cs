@@ -1321,7 +1321,7 @@ namespace adepmoddset_
             }
             catch (Exception e)
             {
-                FillMessageObject("adepmoddcaladl : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("adepmoddcaladl : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1334,7 +1334,7 @@ namespace adepmoddset_
             }
             catch (Exception e)
             {
-                FillMessageObject("adepmoddcaladl : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("adepmoddcaladl : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1425,7 +1425,7 @@ namespace adepmoddset_
             }
             catch (Exception e)
             {
-                FillMessageObject("adepmoddcaladl : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("adepmoddcaladl : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1438,7 +1438,7 @@ namespace adepmoddset_
             }
             catch (Exception e)
             {
-                FillMessageObject("adepmoddcaladl : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("adepmoddcaladl : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }

@@ -2305,7 +2305,7 @@ namespace adepmoddset_
             }
             catch (Exception ex)
             {
-                FillMessageObject("adepmoddrulemain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("adepmoddrulemain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2324,7 +2324,7 @@ namespace adepmoddset_
             }
             catch (Exception ex)
             {
-                FillMessageObject("adepmoddrulemain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("adepmoddrulemain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2470,7 +2470,7 @@ namespace adepmoddset_
             }
             catch (Exception ex)
             {
-                FillMessageObject("adepmoddrulemain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("adepmoddrulemain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2489,7 +2489,7 @@ namespace adepmoddset_
             }
             catch (Exception ex)
             {
-                FillMessageObject("adepmoddrulemain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("adepmoddrulemain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
